@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Data.SqlClient;
+using DBUtility;
+
+namespace DAL
+{
+    /// <summary>
+    /// 数据访问类:PrintCopy
+    /// </summary>
+    class PrintCopy
+    {
+        public static int Create(int UserID,	decimal A3Print1,	decimal A3Print2,	decimal A3Copy1,	decimal A3Copy2,	decimal A4Print1,	decimal A4Print2,	decimal A4Copy1,	decimal A4Copy2, float Total)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append(" insert into tb_PrintCopy( UserID, A3Print1,  A3Print2,  A3Copy1,  A3Copy2,  A4Print1,  A4Print2,  A4Copy1,  A4Copy2, Total, CreateDate) ");
+            strSql.Append(" values( @UserID, @A3Print1,  @A3Print2,  @A3Copy1,  @A3Copy2,  @A4Print1,  @A4Print2,  @A4Copy1,  @A4Copy2, @Total, @CreateDate)");
+                        
+            SqlParameter[] parameters = {
+					new SqlParameter("@UserID", SqlDbType.Int,4),
+					new SqlParameter("@A3Print1", SqlDbType.Decimal),
+					new SqlParameter("@A3Print2", SqlDbType.Decimal),
+					new SqlParameter("@A3Copy1", SqlDbType.Decimal),
+					new SqlParameter("@A3Copy2", SqlDbType.Decimal),
+					new SqlParameter("@A4Print1", SqlDbType.Decimal),
+					new SqlParameter("@A4Print2", SqlDbType.Decimal),
+					new SqlParameter("@A4Copy1", SqlDbType.Decimal),
+					new SqlParameter("@A4Copy2", SqlDbType.Decimal),
+					new SqlParameter("@Total", SqlDbType.Money),
+					new SqlParameter("@CreateDate", SqlDbType.DateTime)};
+            parameters[0].Value = UserID;
+            parameters[1].Value = A3Print1;
+            parameters[2].Value = A3Print2;
+            parameters[3].Value = A3Copy1;
+            parameters[4].Value = A3Copy2;
+            parameters[5].Value = A4Print1;
+            parameters[6].Value = A4Print2;
+            parameters[7].Value = A4Copy1;
+            parameters[8].Value = A4Copy2;
+            parameters[9].Value = Total;
+            parameters[10].Value = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+            return SqlHelper.Insert(strSql.ToString(), parameters);
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        public static int Delete(int PCID)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append(" delete from tb_PrintCopy where PCID = @PCID ");
+                            SqlParameter[] parameters = {
+					new SqlParameter("@PCID", SqlDbType.Int,4)			};
+            parameters[0].Value = PCID;
+
+            return SqlHelper.Delete(strSql.ToString(),parameters);
+        }
+
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public static int Update(int PCID, decimal A3Print1, decimal A3Print2, decimal A3Copy1, decimal A3Copy2, decimal A4Print1, decimal A4Print2, decimal A4Copy1, decimal A4Copy2,  float Total)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append(" update tb_PrintCopy set");
+            strSql.Append(" A3Print1 = @A3Print1,  A3Print2 = @A3Print2,  A3Copy1 = @A3Copy1,  A3Copy2 = @A3Copy2, ");
+            strSql.Append(" A4Print1 = @A4Print1,  A4Print2 = @A4Print2,  A4Copy1 = @A4Copy1,  A4Copy2 = @A4Copy2, ");
+            strSql.Append(" Total = @Total ");
+            strSql.Append(" where PCID = @PCID ");
+		
+			SqlParameter[] parameters = {
+					new SqlParameter("@PCID", SqlDbType.Int,4),
+					new SqlParameter("@A3Print1", SqlDbType.Decimal),
+					new SqlParameter("@A3Print2", SqlDbType.Decimal),
+					new SqlParameter("@A3Copy1", SqlDbType.Decimal),
+					new SqlParameter("@A3Copy2", SqlDbType.Decimal),
+					new SqlParameter("@A4Print1", SqlDbType.Decimal),
+					new SqlParameter("@A4Print2", SqlDbType.Decimal),
+					new SqlParameter("@A4Copy1", SqlDbType.Decimal),
+					new SqlParameter("@A4Copy2", SqlDbType.Decimal),
+					new SqlParameter("@Total", SqlDbType.Money)};
+			parameters[0].Value = PCID;
+			parameters[1].Value = A3Print1;
+			parameters[2].Value = A3Print2;
+			parameters[3].Value = A3Copy1;
+			parameters[4].Value = A3Copy2;
+			parameters[5].Value = A4Print1;
+			parameters[6].Value = A4Print2;
+			parameters[7].Value = A4Copy1;
+			parameters[8].Value = A4Copy2;
+			parameters[9].Value = Total;
+			
+			return SqlHelper.Update(strSql.ToString(),parameters);
+        }
+
+        /// <summary>
+        /// 查询某段时间里扫描人员的复印信息
+        /// </summary>
+        public static DataTable GetList(int UserID, string startDate, string endDate)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append(" select RealName, CreateDate,  ");
+            strSql.Append(" convert(numeric(8,2),round(Total,2)) as xTotal , ");
+            strSql.Append(" A4Print1, A4Print2, A4Copy1, A4Copy2, ");
+            strSql.Append(" A3Print1, A3Print2, A3Copy1, A3Copy2, PCID as ID");
+            strSql.Append(" from tb_PrintCopy pc, tb_User u ");
+            strSql.Append(" where pc.UserID = u.UserID and CreateDate between '" + EscapeSql(startDate) + " 00:00:00' and  '" + EscapeSql(endDate) + " 23:59:59' ");
+
+            if (UserID != 0)
+            {
+                strSql.Append(" and pc.UserID =" + UserID);
+            }
+            strSql.Append(" order by PCID desc ");
+            return SqlHelper.GetDT(strSql.ToString());
+        }
+
+        public static DataTable Sum(int UserID, string startDate, string endDate)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append(" select ");
+            strSql.Append(" isnull(sum(A4Print1),0) as A4Print1_n, isnull(sum(A4Print2),0) as A4Print2_n, ");
+            strSql.Append(" isnull(sum(A4Copy1),0)  as A4Copy1_n,  isnull(sum(A4Copy2),0)  as A4Copy2_n,  ");
+            strSql.Append(" isnull(sum(A3Print1),0) as A3Print1_n, isnull(sum(A3Print2),0) as A3Print2_n, ");
+            strSql.Append(" isnull(sum(A3Copy1),0)  as A3Copy1_n,  isnull(sum(A3Copy2),0)  as A3Copy2_n  ");
+            strSql.Append(" from tb_PrintCopy ");
+            strSql.Append(" where CreateDate between '" + EscapeSql(startDate) + " 00:00:00' and '" + EscapeSql(endDate) + " 23:59:59' ");
+
+            if (UserID != 0)
+            {
+                strSql.Append(" and UserID =" + UserID);
+            }
+
+            return SqlHelper.GetDT(strSql.ToString());
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+    }
+}
