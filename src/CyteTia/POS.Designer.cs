@@ -1658,6 +1658,9 @@ namespace CyteTia
             // statusStrip1
             // 
             this.statusStrip1.AutoSize = false;
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lblCurrentUser,
+            this.lblMessage});
             this.statusStrip1.Location = new System.Drawing.Point(0, 459);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(634, 26);
@@ -1684,6 +1687,12 @@ namespace CyteTia
             // 
             // menuStrip1
             // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.系统配置,
+            this.用户信息UToolStripMenuItem,
+            this.修改密码ToolStripMenuItem,
+            this.统计SToolStripMenuItem,
+            this.帮助hToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(634, 24);
