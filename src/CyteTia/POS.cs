@@ -10,6 +10,7 @@ namespace CyteTia
     {
         private int UserID = 0;
         private int AccountID = 0;
+        private int PublicUseID = 0;
 
         /// <summary>
         /// 默认收费金额
@@ -379,8 +380,7 @@ namespace CyteTia
                     return;
                 }
 
-                // AccountID is shared with the public-use tab, so it holds whichever editable row
-                // was clicked last on either tab. Filling the combo boxes below fires TextChanged,
+                // AccountID holds the print/copy row taken into edit. Filling the combo boxes below fires TextChanged,
                 // which recomputes Total at the current prices. An edit therefore saves a total
                 // priced now, not the stored one.
                 AccountID = Convert.ToInt32(dgvPrintCopy.CurrentRow.Cells["xID"].Value);
@@ -733,7 +733,7 @@ namespace CyteTia
             else
             {
                 
-                if (PublicUse.Update(AccountID, A3Print1_P, A3Print2_P, A3Copy1_P, A3Copy2_P, A4Print1_P, A4Print2_P, A4Copy1_P, A4Copy2_P, Remark_P) >0)
+                if (PublicUse.Update(PublicUseID, A3Print1_P, A3Print2_P, A3Copy1_P, A3Copy2_P, A4Print1_P, A4Print2_P, A4Copy1_P, A4Copy2_P, Remark_P) >0)
                 {
                     lblMessage.Text = "修改成功！";
                     BindPublicUse();
@@ -773,9 +773,8 @@ namespace CyteTia
                     return;
                 }
 
-                // This writes the same AccountID field that the print/copy grid uses. The
-                // public-use update sends whichever row was last taken into edit on either tab.
-                AccountID = Convert.ToInt32(dgvPublicUse.CurrentRow.Cells["xID_P"].Value);
+                // PublicUseID holds the public-use row taken into edit; the print/copy tab keeps its own AccountID.
+                PublicUseID = Convert.ToInt32(dgvPublicUse.CurrentRow.Cells["xID_P"].Value);
                 btnUpdatePublicUse.Visible = true;
 
                 cbA4Copy1_P.Text = dgvPublicUse.CurrentRow.Cells["xA4Copy1_P"].Value.ToString();

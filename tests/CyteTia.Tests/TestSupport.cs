@@ -1,5 +1,10 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
+using DAL;
+using DBUtility;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -17,11 +22,60 @@ namespace CyteTia.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        /// <summary>Clicks a control that has no PerformClick, such as a label.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The index of the first row whose column holds the value.</summary>
+        public static int FindRow(DataGridView dgv, string column, object value)
+        {
+            foreach (DataGridViewRow row in dgv.Rows)
+                if (row.Cells[column].Value.ToString() == value.ToString()) return row.Index;
+            return -1;
+        }
+
         public static void ClickRow(DataGridView dgv, int row)
         {
             dgv.CurrentCell = dgv.Rows[row].Cells[0];
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
+        /// <summary>Logs in as admin, setting the statics as Login does.</summary>
+        public static void LoginAsAdmin()
+        {
+            DataRow admin = User.Login("admin", "admin").Rows[0];
+            LoginAs(Convert.ToInt32(admin["UserID"]), "admin", "系统管理员", 0);
+        }
+
+        /// <summary>A user of its own for a test: its UserID.</summary>
+        public static int NewUser(string userName, string realName, int rights)
+        {
+            User.Create(userName, "pw", realName, 1, rights, "");
+            return Convert.ToInt32(SqlHelperScalar("select UserID from tb_User where UserName = @p", userName));
+        }
+
+        /// <summary>Makes a new fee schedule current, the prices in ChargeItem.Create's order.</summary>
+        public static void ActiveSchedule(float a4Print1, float a4Print2, float a4Copy1, float a4Copy2, float a3Print1, float a3Print2, float a3Copy1, float a3Copy2)
+        {
+            ChargeItem.Create("test", a4Print1, a4Print2, a4Copy1, a4Copy2, a3Print1, a3Print2, a3Copy1, a3Copy2);
+            ChargeItem.Activate(Convert.ToInt32(ChargeItem.GetTitleList().Rows[0]["ID"]));
+        }
+
+        /// <summary>Moves an entry to another time, as a parameterized update.</summary>
+        public static void SetCreateDate(string table, string key, int id, DateTime date)
+        {
+            SqlHelper.Update("update " + table + " set CreateDate = @date where " + key + " = @id",
+                new SqlParameter("@date", SqlDbType.DateTime) { Value = date },
+                new SqlParameter("@id", SqlDbType.Int) { Value = id });
+        }
+
+        private static object SqlHelperScalar(string sql, string value)
+        {
+            return SqlHelper.GetDT(sql, new SqlParameter("@p", SqlDbType.NVarChar, 20) { Value = value }).Rows[0][0];
         }
 
         /// <summary>Sets the logged-in user as Login does.</summary>
