@@ -11,14 +11,14 @@ namespace DBUtility
     public static class SqlHelper
     {
         /// <summary>
-        /// 连接字符串，每次调用时从配置文件重新读取，保存后的修改立即生效
+        /// 连接字符串，每次调用时从程序的配置文件重新读取，数据库设置保存后立即生效
         /// </summary>
         public static string ConnectionString
         {
             get
             {
-                ConfigurationManager.RefreshSection("connectionStrings");
-                return ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                return config.ConnectionStrings.ConnectionStrings["ConnectionString"].ConnectionString;
             }
         }
 
