@@ -1672,7 +1672,7 @@ namespace CyteTia
             this.lblCurrentUser.AutoSize = false;
             this.lblCurrentUser.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.lblCurrentUser.Name = "lblCurrentUser";
-            this.lblCurrentUser.Size = new System.Drawing.Size(120, 19);
+            this.lblCurrentUser.Size = new System.Drawing.Size(180, 19);
             this.lblCurrentUser.Text = "当前用户：";
             this.lblCurrentUser.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 

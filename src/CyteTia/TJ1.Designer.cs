@@ -207,9 +207,9 @@ namespace CyteTia
             // lblSum
             // 
             this.lblSum.Font = new System.Drawing.Font("宋体", 10.5F);
-            this.lblSum.Location = new System.Drawing.Point(12, 385);
+            this.lblSum.Location = new System.Drawing.Point(12, 383);
             this.lblSum.Name = "lblSum";
-            this.lblSum.Size = new System.Drawing.Size(736, 30);
+            this.lblSum.Size = new System.Drawing.Size(736, 40);
             this.lblSum.Text = "";
             // 
             // lblMessage
