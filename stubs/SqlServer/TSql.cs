@@ -13,6 +13,7 @@ public static class TSql
         if (top.Success)
             sql = "select " + sql.Substring(top.Length) + " limit " + top.Groups[1].Value;
 
+        // N'...' -> '...' (SQLite strings are Unicode already)
         sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
         sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
         sql = Regex.Replace(sql, @"\bint\s+identity\s*\(\s*1\s*,\s*1\s*\)\s+primary\s+key", "integer primary key autoincrement", RegexOptions.IgnoreCase);

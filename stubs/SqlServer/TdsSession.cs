@@ -48,8 +48,9 @@ public class TdsSession
                 }
             }
         }
-        catch (Exception e) when (e is IOException || e is SocketException || e is InvalidDataException)
+        catch (Exception e)
         {
+            // a fault ends this connection only, never the server
             Console.Error.WriteLine("connection closed: " + e.Message);
         }
         finally
