@@ -55,7 +55,7 @@ namespace CyteTia.Tests
         public static int NewUser(string userName, string realName, int rights)
         {
             User.Create(userName, "pw", realName, 1, rights, "");
-            return Convert.ToInt32(SqlHelperScalar("select UserID from tb_User where UserName = @p", userName));
+            return Convert.ToInt32(User.Login(userName, "pw").Rows[0]["UserID"]);
         }
 
         /// <summary>Makes a new fee schedule current, the prices in ChargeItem.Create's order.</summary>
@@ -71,11 +71,6 @@ namespace CyteTia.Tests
             SqlHelper.Update("update " + table + " set CreateDate = @date where " + key + " = @id",
                 new SqlParameter("@date", SqlDbType.DateTime) { Value = date },
                 new SqlParameter("@id", SqlDbType.Int) { Value = id });
-        }
-
-        private static object SqlHelperScalar(string sql, string value)
-        {
-            return SqlHelper.GetDT(sql, new SqlParameter("@p", SqlDbType.NVarChar, 20) { Value = value }).Rows[0][0];
         }
 
         /// <summary>Sets the logged-in user as Login does.</summary>
