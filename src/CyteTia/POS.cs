@@ -69,6 +69,7 @@ namespace CyteTia
         private string Remark = null;
         private int Status = 0;
         private Single Total_Fine = 0.0f;
+        private bool FineValid = true;
 
         public POS()
         {
@@ -445,9 +446,11 @@ namespace CyteTia
         private void GetContentFine()
         {
             CardNo = txtCardNo.Text.Trim();
-            CQ = Convert.ToSingle(txtCQ.Text.Trim());
-            SH =Convert.ToSingle(txtSH.Text.Trim());
-            YS = Convert.ToSingle(txtYS.Text.Trim());
+            // An amount that is not a number, such as an emptied box, "." or "1..5", leaves
+            // FineValid false, and the save and update buttons refuse the entry.
+            FineValid = Single.TryParse(txtCQ.Text.Trim(), out CQ)
+                & Single.TryParse(txtSH.Text.Trim(), out SH)
+                & Single.TryParse(txtYS.Text.Trim(), out YS);
             // Total_Fine is used only for the zero check and the success message. Fine.Create and
             // Fine.Update receive the three parts, not the sum. For example, 1.50 + 0 + 20 =
             // 21.50.
@@ -468,7 +471,7 @@ namespace CyteTia
         {
             txtCardNo.Text = "";
             txtCQ.Text = "0";
-            // Fine amounts reset to "0" rather than empty, so the next Convert.ToSingle gets a
+            // Fine amounts reset to "0" rather than empty, so the next TryParse gets a
             // number.
             txtSH.Text = "0";
             txtYS.Text = "0";
@@ -481,6 +484,11 @@ namespace CyteTia
         private void btnFine_Click(object sender, EventArgs e)
         {
             GetContentFine();
+            if (!FineValid)
+            {
+                lblMessage.Text = "收费金额必须是数字！";
+                return;
+            }
             // The zero-amount check runs before the card-number check. A blank form reports the
             // amount first.
             if (Total_Fine == 0)
@@ -512,6 +520,11 @@ namespace CyteTia
         private void btnUpdateFine_Click(object sender, EventArgs e)
         {
             GetContentFine();
+            if (!FineValid)
+            {
+                lblMessage.Text = "收费金额必须是数字！";
+                return;
+            }
             if (Total_Fine == 0)
             {
                 lblMessage.Text = "收费金额不能为0！";

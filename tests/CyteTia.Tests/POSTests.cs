@@ -137,11 +137,18 @@ namespace CyteTia.Tests
             pos.txtCQ.Text = "1";
             pos.btnFine.PerformClick();
             Assert.Equal("图书证号不能空！", Message);
+            pos.txtCQ.Text = "";
+            pos.btnFine.PerformClick();
+            Assert.Equal("收费金额必须是数字！", Message);
 
             UI.ClickRow(dgv, 0);
             Assert.True(pos.btnUpdateFine.Visible);
             Assert.Equal("1.50", pos.txtCQ.Text);
             Assert.Equal(1, pos.cbStatus.SelectedIndex);
+            pos.txtSH.Text = ".";
+            pos.btnUpdateFine.PerformClick();
+            Assert.Equal("收费金额必须是数字！", Message);
+            pos.txtSH.Text = "0";
             pos.txtYS.Text = "10";
             pos.cbStatus.SelectedIndex = 0; // 已完成
             pos.btnUpdateFine.PerformClick();
