@@ -808,7 +808,9 @@ namespace CyteTia
         private void POS_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing this form ends the whole application, including any statistics or settings
-            // windows opened from its menus.
+            // windows opened from its menus. Application.Exit closes this form again, so the handler
+            // is taken off first; Mono's Exit would otherwise call it back without end.
+            this.FormClosing -= POS_FormClosing;
             Application.Exit();
         }
         private void 用户信息UToolStripMenuItem_Click(object sender, EventArgs e)

@@ -210,5 +210,12 @@ namespace CyteTia.Tests
                 Assert.True(UI.Get<ToolStripMenuItem>(staff, "统计SToolStripMenuItem").Enabled);
             }
         }
+
+        [Fact]
+        public void ClosingTheMainWindowClosesIt()
+        {
+            pos.Close();
+            Assert.True(pos.IsDisposed);
+        }
     }
 }
