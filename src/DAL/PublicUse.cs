@@ -61,7 +61,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public static int Update(int PUID, decimal A3Print1, decimal A3Print2, float A3Copy1, decimal A3Copy2, decimal A4Print1, decimal A4Print2, decimal A4Copy1, decimal A4Copy2, string Remark)
+        public static int Update(int PUID, decimal A3Print1, decimal A3Print2, decimal A3Copy1, decimal A3Copy2, decimal A4Print1, decimal A4Print2, decimal A4Copy1, decimal A4Copy2, string Remark)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" update tb_PublicUse set");
