@@ -191,13 +191,13 @@ namespace CyteTia
             dgvPrintCopy.Columns["xCreateDate"].Width = 110;
             dgvPrintCopy.Columns["xTotal"].Width = 50;
             dgvPrintCopy.Columns["xA4Print1"].Width = 75;
-            dgvPrintCopy.Columns["xA4Print2"].Width = 75; ;
-            dgvPrintCopy.Columns["xA4Copy1"].Width = 75; ;
-            dgvPrintCopy.Columns["xA4Copy2"].Width = 75; ;
+            dgvPrintCopy.Columns["xA4Print2"].Width = 75;
+            dgvPrintCopy.Columns["xA4Copy1"].Width = 75;
+            dgvPrintCopy.Columns["xA4Copy2"].Width = 75;
             dgvPrintCopy.Columns["xA3Print1"].Width = 75;
-            dgvPrintCopy.Columns["xA3Print2"].Width = 75; ;
-            dgvPrintCopy.Columns["xA3Copy1"].Width = 75; ;
-            dgvPrintCopy.Columns["xA3Copy2"].Width = 75; ; ;
+            dgvPrintCopy.Columns["xA3Print2"].Width = 75;
+            dgvPrintCopy.Columns["xA3Copy1"].Width = 75;
+            dgvPrintCopy.Columns["xA3Copy2"].Width = 75;
             dgvPrintCopy.Columns["xID"].Width = 30;
         }
 
@@ -422,7 +422,7 @@ namespace CyteTia
             dgvFine.Columns["xSH_F"].Width = 75;
             dgvFine.Columns["xYS_F"].Width = 75;
             dgvFine.Columns["xRemark_F"].Width=75;
-            dgvFine.Columns["xStatus_F"].Width = 65; ;
+            dgvFine.Columns["xStatus_F"].Width = 65;
             dgvFine.Columns["xID_F"].Width = 30;
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace CyteTia
             dgvPublicUse.Columns["xA3Print1_P"].Width = 75;
             dgvPublicUse.Columns["xA3Print2_P"].Width = 75;
             dgvPublicUse.Columns["xA3Copy1_P"].Width = 75;
-            dgvPublicUse.Columns["xA3Copy2_P"].Width = 75;;
+            dgvPublicUse.Columns["xA3Copy2_P"].Width = 75;
             dgvPublicUse.Columns["xRemark_P"].Width = 75;
             dgvPublicUse.Columns["xID_P"].Width = 30;
         }

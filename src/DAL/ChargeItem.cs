@@ -41,7 +41,7 @@ namespace DAL
 					new SqlParameter("@A3Copy2", SqlDbType.Decimal) };
             // Every new schedule starts inactive, so creating one never changes which schedule is
             // current.
-            parameters[0].Value = Convert.ToInt32(0);
+            parameters[0].Value = 0;
             parameters[1].Value = Title;
             // The float values go into Decimal parameters, so a value such as 0.1f can reach the
             // column as a nearby binary approximation rather than exactly 0.1.

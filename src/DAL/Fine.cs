@@ -101,7 +101,7 @@ namespace DAL
             return SqlHelper.Update(strSql.ToString(), parameters);
         }
 
-        private static string EscapeLiteral(string value)
+        private static string EscapeSql(string value)
         {
             // Doubling each single quote keeps a date string inside its SQL literal; null passes
             // through and concatenates as empty text.
@@ -120,8 +120,8 @@ namespace DAL
             // The range covers whole days: startDate from 00:00:00 through endDate at 23:59:59, so
             // "2024-01-01" to "2024-01-31" spans all of January. Both strings must be in a form
             // SQL Server converts to datetime.
-            strSql.Append(" where f.UserID = u.UserID and CreateDate between '" + EscapeLiteral(startDate) + " 00:00:00' " 
-                                    + " and  '" + EscapeLiteral(endDate) + " 23:59:59' ");
+            strSql.Append(" where f.UserID = u.UserID and CreateDate between '" + EscapeSql(startDate) + " 00:00:00' " 
+                                    + " and  '" + EscapeSql(endDate) + " 23:59:59' ");
             // Zero means every staff member; any other value limits rows to that UserID.
             if (UserID != 0)
             {
@@ -154,7 +154,7 @@ namespace DAL
             // Without isnull, an empty range would give NULL sums; with it each total is 0.
             strSql.Append(" isnull(sum(CQ),0) as CQ, isnull(sum(SH),0) as SH, isnull(sum(YS),0) as YS ");
             strSql.Append(" from tb_Fine ");
-            strSql.Append(" where CreateDate between '" + EscapeLiteral(startDate) + " 00:00:00' and '" + EscapeLiteral(endDate) + " 23:59:59' ");
+            strSql.Append(" where CreateDate between '" + EscapeSql(startDate) + " 00:00:00' and '" + EscapeSql(endDate) + " 23:59:59' ");
             if (UserID != 0)
             {
                 strSql.Append(" and UserID =" + UserID);

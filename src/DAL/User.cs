@@ -31,7 +31,7 @@ namespace DAL
 					new SqlParameter("@Rights", SqlDbType.Int,4),
 					new SqlParameter("@Remark", SqlDbType.NVarChar,200)};
             parameters[0].Value = UserName;
-            parameters[1].Value = Common.DEncrypt.Encrypt(Password); ;//密码加密
+            parameters[1].Value = Common.DEncrypt.Encrypt(Password);//密码加密
             parameters[2].Value = RealName;
             parameters[3].Value = Status;
             parameters[4].Value = Rights;
@@ -89,7 +89,7 @@ namespace DAL
             parameters[1].Value = UserName;
             // Encrypt still runs on a null or empty password even though the SQL then has no
             // @Password placeholder; the extra parameter is simply unused.
-            parameters[2].Value = Common.DEncrypt.Encrypt(Password); ;//密码加密
+            parameters[2].Value = Common.DEncrypt.Encrypt(Password);//密码加密
             parameters[3].Value = RealName;
             parameters[4].Value = Status;
             parameters[5].Value = Rights;
@@ -109,12 +109,11 @@ namespace DAL
 					new SqlParameter("@UserName", SqlDbType.NVarChar,20),
 					new SqlParameter("@oldPassword", SqlDbType.NVarChar,50),
 					new SqlParameter("@newPassword", SqlDbType.NVarChar,50)    };
-            parameters[0].Value = UserName; ;
-            parameters[1].Value = Common.DEncrypt.Encrypt(oldPassword); ;//密码加密
-            parameters[2].Value = Common.DEncrypt.Encrypt(newPassword); ;//密码加密
+            parameters[0].Value = UserName;
+            parameters[1].Value = Common.DEncrypt.Encrypt(oldPassword);//密码加密
+            parameters[2].Value = Common.DEncrypt.Encrypt(newPassword);//密码加密
 
             StringBuilder str = new StringBuilder();
-            str.Length = 0;
             str.Append(" select count(*) from tb_User ");
             str.Append(" where UserName = @UserName and Password = @oldPassword ");
             // The old password must match the stored encrypted value for this user name before
@@ -180,7 +179,7 @@ namespace DAL
 					new SqlParameter("@UserName", SqlDbType.NVarChar,20),
 					new SqlParameter("@Password", SqlDbType.NVarChar,50) };
             parameters[0].Value = UserName;
-            parameters[1].Value = Common.DEncrypt.Encrypt(Password); ;//密码加密
+            parameters[1].Value = Common.DEncrypt.Encrypt(Password);//密码加密
 
             return SqlHelper.GetDT(str.ToString(), parameters);
         }
